@@ -1,0 +1,9 @@
+using System.Windows;
+
+namespace _2024._10._24_Feladat2;
+/// <summary>
+/// Interaction logic for App.xaml
+/// </summary>
+public partial class App : Application
+{
+}

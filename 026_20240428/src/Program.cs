@@ -1,0 +1,18 @@
+namespace _2024._04._28
+{
+    internal static class Program
+    {
+        /// <summary>
+        ///  The main entry point for the application.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            // To customize application configuration such as set high DPI settings or default font,
+            // see https://aka.ms/applicationconfiguration.
+            ApplicationConfiguration.Initialize();
+            // The app starts on Form1; this window is not created here.
+            Application.Run(new Form1());
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using System.Windows;
+
+namespace _2024._10._17
+{
+    /// <summary>
+    /// Interaction logic for App.xaml
+    /// </summary>
+    public partial class App : Application
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using System.Windows;
+
+namespace _2024._10._18
+{
+    /// <summary>
+    /// Interaction logic for App.xaml
+    /// </summary>
+    public partial class App : Application
+    {
+    }
+
+}
