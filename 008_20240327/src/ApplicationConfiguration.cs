@@ -7,7 +7,9 @@ namespace _2024._03._27 {
             Application.EnableVisualStyles();
             // This throws if called after the first window has been created.
             Application.SetCompatibleTextRenderingDefault(false);
+#if NET
             Application.SetHighDpiMode(HighDpiMode.SystemAware);
+#endif
         }
     }
 }

@@ -39,7 +39,7 @@ namespace _2024._04._28
             {
                 // Fields are split on single spaces: field 1 holds the vote count and field 4 the
                 // party code.
-                string[] parts = item.Split(" ");
+                string[] parts = item.Split(' ');
 
                 allSum += Convert.ToInt32(parts[1]);
                 if (parts[4].Equals("HEP"))

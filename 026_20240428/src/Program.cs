@@ -11,8 +11,8 @@ namespace _2024._04._28
             // To customize application configuration such as set high DPI settings or default font,
             // see https://aka.ms/applicationconfiguration.
             ApplicationConfiguration.Initialize();
-            // The app starts on Form1; this window is not created here.
-            Application.Run(new Form1());
+            // The app starts on Form2, the election statistics window.
+            Application.Run(new Form2());
         }
     }
 }
