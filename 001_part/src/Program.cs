@@ -77,15 +77,15 @@ class Dolgozok
             else if (v[1] == "ff")
                 fferfi++;
         }
+        Console.WriteLine($"Iroda: {iroda}, ipar: {ipar}, nő: {fno}, férfi: {fferfi}");
     }
 
     public void Statisztika()
     {
         var dolg = File.ReadAllLines("rövid előadás - szotar - dolgozok_adatai.txt");
-        Dolgozok ElsoElem = new Dolgozok();
-        var r = Console.ReadLine();
-        for (int i = 0; i < ElsoElem.Reszleg.Length; i++)
-            if (r == ElsoElem.Reszleg[i].ToString())
+        var r = Bekeres();
+        for (int i = 0; i < dolg.Length; i++)
+            if (r == dolg[i].Split()[2])
             {
                 Console.WriteLine(dolg[i]);
             }
@@ -94,5 +94,18 @@ class Dolgozok
     public override string ToString()
     {
         return $"A dolgozo {Nev}";
+    }
+}
+
+class Program
+{
+    static void Main(string[] args)
+    {
+        Dolgozok dolgozo = new Dolgozok();
+        dolgozo.Feladat3();
+        Console.WriteLine(dolgozo);
+        dolgozo.Feladat4();
+        dolgozo.Feladat6();
+        dolgozo.Statisztika();
     }
 }

@@ -1,14 +1,21 @@
 using System;
 
 /// <summary>
-/// Holds one peak record; the setters are private and no constructor or method here assigns them,
-/// so the properties stay at their defaults (null, null, 0) unless set by reflection.
+/// Holds one peak record; the setters are private, so only the constructor assigns them, from one
+/// line of hegyek.txt.
 /// </summary>
 internal class Hegyek
 {
     public string Hegyseg { get; private set; }
     public string Hegycsucs { get; private set; }
     public int Magassag { get; private set; }
+    public Hegyek(string sor)
+    {
+        var v = sor.Split(';');
+        Hegyseg = v[0];
+        Hegycsucs = v[1];
+        Magassag = int.Parse(v[2]);
+    }
     public void Feladat3() { Console.WriteLine($"{this}"); }
     /// <summary>
     /// On a non-matching range an empty line is still printed, since WriteLine receives "".
@@ -23,4 +30,19 @@ internal class Hegyek
     public void Feladat8() { Console.WriteLine(Hegyseg == "Andok" ? "Andok rekord " : ""); }
     public void Feladat9() { Console.WriteLine(Hegycsucs == "Olympos" ? "Olympos Magasabb: Andok" : ""); }
     public override string ToString() => $"Feladat 2: {Hegyseg} ; {Hegycsucs} ; {Magassag}";
+}
+
+class Program
+{
+    static void Main(string[] args)
+    {
+        var hegyek = File.ReadAllLines("hegyek.txt").Select(sor => new Hegyek(sor)).ToList();
+        hegyek.ForEach(h => h.Feladat3());
+        hegyek.ForEach(h => h.Feladat4());
+        hegyek.ForEach(h => h.Feladat5());
+        hegyek.ForEach(h => h.Feladat6());
+        hegyek.ForEach(h => h.Feladat7());
+        hegyek.ForEach(h => h.Feladat8());
+        hegyek.ForEach(h => h.Feladat9());
+    }
 }
