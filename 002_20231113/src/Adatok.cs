@@ -15,7 +15,7 @@ namespace _2023._11._13
 
         public Adatok()
         {
-
+            elemek = new string[10];
         }
     }
 
