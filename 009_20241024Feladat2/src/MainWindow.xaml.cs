@@ -21,7 +21,7 @@ namespace _2024._10._24_Feladat2
         {
             if(Kepek.Source as BitmapImage is BitmapImage img)
             {
-                string filename = Path.GetFileName(img.UriSource.LocalPath);
+                string filename = Path.GetFileName(img.UriSource.OriginalString);
 
                 int index = items.IndexOf(filename);
                 // Wraps backwards: index 0 becomes Count (3), so items[index-1] is fox.jpg. An
@@ -30,7 +30,7 @@ namespace _2024._10._24_Feladat2
 
                 BitmapImage bitmap = new BitmapImage();
                 bitmap.BeginInit();
-                bitmap.UriSource = new Uri("E:/Suli/13.b/Programozás (Minta Erzsébet)/Gyakorlat/Órai/2024. 10. 24_Feladat2/2024. 10. 24_Feladat2/" + items[index-1], UriKind.Absolute);
+                bitmap.UriSource = new Uri(items[index-1], UriKind.Relative);
                 bitmap.EndInit();
 
                 Kepek.Source = bitmap;
@@ -41,7 +41,7 @@ namespace _2024._10._24_Feladat2
         {
             if (Kepek.Source as BitmapImage is BitmapImage img)
             {
-                string filename = Path.GetFileName(img.UriSource.LocalPath);
+                string filename = Path.GetFileName(img.UriSource.OriginalString);
 
                 int index = items.IndexOf(filename);
                 // Wraps forwards: index 2 becomes -1, so items[index+1] is lion.jpg. An unlisted
@@ -50,7 +50,7 @@ namespace _2024._10._24_Feladat2
 
                 BitmapImage bitmap = new BitmapImage();
                 bitmap.BeginInit();
-                bitmap.UriSource = new Uri("E:/Suli/13.b/Programozás (Minta Erzsébet)/Gyakorlat/Órai/2024. 10. 24_Feladat2/2024. 10. 24_Feladat2/" + items[index+1],UriKind.Absolute);
+                bitmap.UriSource = new Uri(items[index+1], UriKind.Relative);
                 bitmap.EndInit();
 
                 Kepek.Source = bitmap;

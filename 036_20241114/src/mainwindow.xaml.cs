@@ -25,17 +25,17 @@ namespace _2024._11._14
         /// </summary>
         private void Kepek_1_Click(object sender, RoutedEventArgs e)
         {
-            Kep_Img.Source = new BitmapImage(new Uri(@"C:\Users\Evteno\Downloads\Images\coyote.jpg"));
+            Kep_Img.Source = new BitmapImage(new Uri("coyote.jpg", UriKind.Relative));
         }
 
         private void Kepek_2_Click(object sender, RoutedEventArgs e)
         {
-            Kep_Img.Source = new BitmapImage(new Uri(@"C:\Users\Evteno\Downloads\Images\orangutan.jpg"));
+            Kep_Img.Source = new BitmapImage(new Uri("orangutan.jpg", UriKind.Relative));
         }
 
         private void Kepek_3_Click(object sender, RoutedEventArgs e)
         {
-            Kep_Img.Source = new BitmapImage(new Uri(@"C:\Users\Evteno\Downloads\Images\red_panda.jpg"));
+            Kep_Img.Source = new BitmapImage(new Uri("red_panda.jpg", UriKind.Relative));
         }
 
         private void Info_Menu_Click(object sender, RoutedEventArgs e)
