@@ -6,30 +6,19 @@ namespace WinForms.Tests;
 
 public class FormTests
 {
-    [Fact]
-    public void Part008_MaleWith81KgAnd180CmHasBmi25()
+    [Theory]
+    [InlineData("MaleRadioButton", "A BMI értéked: 25")]
+    [InlineData("FemaleRadioButton", "A BMI értéked: ")]
+    public void Part008_Ferfi81KgAnd180CmHasBmi25AndNoOtherChoiceIsCalculated(string gender, string expected)
     {
         using var form = new _2024._03._27.Form1();
-        Forms.Get<RadioButton>(form, "MaleRadioButton").Checked = true;
+        Forms.Get<RadioButton>(form, gender).Checked = true;
         Forms.Get<TextBox>(form, "WeightTextBox").Text = "81";
         Forms.Get<TextBox>(form, "HeightTextBox").Text = "180";
 
         Forms.Click(form, "CheckButton");
 
-        Assert.Equal("A BMI értéked: 25", Forms.Get<Label>(form, "BMIValueLabel").Text);
-    }
-
-    [Fact]
-    public void Part008_WithoutFerfiNothingIsCalculated()
-    {
-        using var form = new _2024._03._27.Form1();
-        Forms.Get<RadioButton>(form, "FemaleRadioButton").Checked = true;
-        Forms.Get<TextBox>(form, "WeightTextBox").Text = "81";
-        Forms.Get<TextBox>(form, "HeightTextBox").Text = "180";
-
-        Forms.Click(form, "CheckButton");
-
-        Assert.Equal("A BMI értéked: ", Forms.Get<Label>(form, "BMIValueLabel").Text);
+        Assert.Equal(expected, Forms.Get<Label>(form, "BMIValueLabel").Text);
     }
 
     [Fact]
