@@ -1,6 +1,6 @@
 namespace _2023._11._13
 {
-    internal class Adatok
+    public class Adatok
     {
         private string[] elemek;
 

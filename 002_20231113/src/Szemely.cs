@@ -2,7 +2,7 @@ using System;
 
 namespace _2023._11._13
 {
-    internal class Szemely
+    public class Szemely
     {
         public string Name { get; set; }
         public int Age {  get; set; }

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Trees;
 
-internal class Tree<T>
+public class Tree<T>
 {
     public Csomopont<T> Gyoker { get; set; }
 

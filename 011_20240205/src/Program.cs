@@ -2,7 +2,7 @@ using System.Runtime.Intrinsics.Arm;
 
 namespace _2024._02._05
 {
-    internal class NapiMunka
+    public class NapiMunka
     {
 
         /// <summary>
