@@ -9,14 +9,19 @@ namespace _2024._03._27
 
         private void CheckButton_Click(object sender, EventArgs e)
         {
-            if (MaleRadioButton.Checked)
+            if (MaleRadioButton.Checked || FemaleRadioButton.Checked)
             {
-                double w = Convert.ToDouble(WeightTextBox.Text);
+                if (!double.TryParse(WeightTextBox.Text, out double w) || !double.TryParse(HeightTextBox.Text, out double cm))
+                {
+                    BMIValueLabel.Text = "A BMI értéked: a súly és a magasság szám legyen!";
+                    return;
+                }
                 // Centimetres to metres, so 81 kg at 180 cm gives 81 / 1.8² = 25.
-                double m = Convert.ToDouble(HeightTextBox.Text) / 100.0;
+                double m = cm / 100.0;
                 double BMI = Math.Round(w / Math.Pow(m, 2), 2);
 
                 BMIValueLabel.Text = $"A BMI értéked: {BMI}";
+                ConditionLabel.Text = "Állapotod: " + (BMI < 18.5 ? "sovány" : BMI < 25 ? "normál" : BMI < 30 ? "túlsúlyos" : "elhízott");
             }
         }
     }

@@ -43,6 +43,7 @@ namespace _2024._03._18
             // RScrollBar
             // 
             RScrollBar.Location = new Point(136, 132);
+            RScrollBar.LargeChange = 1;
             RScrollBar.Maximum = 255;
             RScrollBar.Name = "RScrollBar";
             RScrollBar.Size = new Size(266, 33);
@@ -52,6 +53,7 @@ namespace _2024._03._18
             // GScrollBar
             // 
             GScrollBar.Location = new Point(136, 224);
+            GScrollBar.LargeChange = 1;
             GScrollBar.Maximum = 255;
             GScrollBar.Name = "GScrollBar";
             GScrollBar.Size = new Size(266, 33);
@@ -61,6 +63,7 @@ namespace _2024._03._18
             // BScrollBar
             // 
             BScrollBar.Location = new Point(136, 308);
+            BScrollBar.LargeChange = 1;
             BScrollBar.Maximum = 255;
             BScrollBar.Name = "BScrollBar";
             BScrollBar.Size = new Size(266, 33);

@@ -14,17 +14,16 @@ namespace _2024._01._22
             int p;
             text = System.Console.ReadLine();
 
-            while (!int.TryParse(text, out p))
+            // Ten distinct marks need at least ten cells, so a size below 4 is asked again.
+            while (!int.TryParse(text, out p) || p < 4)
             {
-                Console.WriteLine("A megadott érték nem szám!");
+                Console.WriteLine(int.TryParse(text, out _) ? "A pálya legalább 4x4-es legyen!" : "A megadott érték nem szám!");
                 Console.WriteLine("Add meg a pálya méretét");
 
                 text = System.Console.ReadLine();
 
             }
 
-            // p comes straight from the parsed input, so a negative size throws here and zero
-            // leaves an empty board.
             bool[,] bingo = new bool[p, p];
             Random random = new Random();
             Coordinates[] coordinates = new Coordinates[10];
@@ -34,17 +33,18 @@ namespace _2024._01._22
             List<string> bingo2 = new List<string>();
 
 
-            // These counters are never reset inside the row loop, so each reported count includes
-            // the marks of all earlier rows.
+            // Both counters start again at 0 for each row i: malomSzamFo counts the marks of row i,
+            // malomSzamMel those of column i.
             int malomSzamFo = 0;
             int malomSzamMel = 0;
 
             int szoveg;
+            int sorUres;
             string szoveg2;
             int bingoOsszeg = 0;
 
-            // Each slot is redrawn until it differs from every earlier mark, so the board needs at
-            // least ten cells (p*p >= 10) or this loop never ends.
+            // Each slot is redrawn until it differs from every earlier mark; the board has at least
+            // sixteen cells, so this loop ends.
             for (int i = 0; i < coordinates.Length; i++)
             {
                 // Random.Next excludes its upper bound, so both coordinates fall in 0..p-1.
@@ -65,6 +65,8 @@ namespace _2024._01._22
 
             for (int i = 0; i < p; i++)
             {
+                malomSzamFo = 0;
+                malomSzamMel = 0;
                 for (int j = 0; j < p; j++)
                 {
                     for (int k = 0; k < coordinates.Length; k++)
@@ -82,7 +84,11 @@ namespace _2024._01._22
                                     malomSzamFo++;
                                 }
                             }
+                        }
 
+                        // Cell (j, i) lies in column i.
+                        if (j == coordinates[k].x && i == coordinates[k].y)
+                        {
                             for (int n = 0; n < p; n++)
                             {
                                 if (n == i)
@@ -122,14 +128,15 @@ namespace _2024._01._22
 
 
 
-                        // The scan starts at the right end and stops at the last mark in the row.
-                        // The current cell is marked, so it always finds one. For example, with
-                        // p=8 and the last mark at index 5, 8-(5+1)=2 empty cells follow.
-                        szoveg = p - 1;
-                        while (szoveg >= 0 && bingo[i, szoveg] != true)
+                        // The scan starts right after the current cell and counts the empty cells
+                        // up to the next mark or the end of the row. For example, with p=8, the
+                        // current cell at index 2 and the next mark at index 5, 2 empty cells follow.
+                        szoveg = 0;
+                        while (j + 1 + szoveg < p && bingo[i, j + 1 + szoveg] != true)
                         {
-                            szoveg--;
+                            szoveg++;
                         }
+                        sorUres = szoveg;
 
                         if (szoveg < 0)
                         {
@@ -137,19 +144,19 @@ namespace _2024._01._22
                         }
                         else
                         {
-                            szoveg2 = (p - (szoveg + 1)).ToString();
+                            szoveg2 = szoveg.ToString();
                         }
 
                         bingo2.Add("A sorban " + szoveg2 + " üres hely van utána, ");
 
 
 
-                        // The same scan runs down column j. The result is stored in szoveg, which
-                        // the square check below reuses.
-                        szoveg = p - 1;
-                        while (szoveg >= 0 && bingo[szoveg, j] != true)
+                        // The same scan runs down column j from the current cell. The result is
+                        // stored in szoveg, which the square check below reuses with sorUres.
+                        szoveg = 0;
+                        while (i + 1 + szoveg < p && bingo[i + 1 + szoveg, j] != true)
                         {
-                            szoveg--;
+                            szoveg++;
                         }
 
                         if (szoveg < 0)
@@ -158,7 +165,7 @@ namespace _2024._01._22
                         }
                         else
                         {
-                            szoveg2 = (p - (szoveg + 1)).ToString();
+                            szoveg2 = szoveg.ToString();
                         }
 
                         bingo2.Add($"az oszlopban {szoveg2} üres hely van. ");
@@ -183,20 +190,20 @@ namespace _2024._01._22
 
 
 
-                        // szoveg2.Length is the length of the answer text, so the size is compared
-                        // with that text rather than with a board position.
-                        if ((p - (szoveg + 1) != 0) || ((p - (szoveg2.Length)) != 0))
+                        // szoveg and sorUres are the empty cells after the current one in its column
+                        // and in its row.
+                        if ((szoveg != 0) || (sorUres != 0))
                         {
                             bingo2.Add("A legnagyobb üres négyzet ezen a ponton: " + (p < 5 ? p : 5) + "x" + (p < 5 ? p : 5) + ".");
                         }
                         else
                         {
-                            bingo2.Add("Az összondalt négyzetérték ezen a ponton: " + ((4 - (p - (szoveg + 1))) + (4 - (p - (szoveg2.Length)))) + ".");
+                            bingo2.Add("Az összondalt négyzetérték ezen a ponton: " + ((4 - szoveg) + (4 - sorUres)) + ".");
                         }
 
                         // The total always adds the same expression as the else branch, whichever
                         // message was printed.
-                        bingoOsszeg += ((4 - (p - (szoveg + 1))) + (4 - (p - (szoveg2.Length))));
+                        bingoOsszeg += ((4 - szoveg) + (4 - sorUres));
 
                         for (int l = 0; l < bingo2.Count; l++)
                         {

@@ -12,10 +12,12 @@ namespace _2024._03._04
 
         private void Button_Click(object sender, EventArgs e)
         {
-            // Non-numeric or empty text throws FormatException.
-            int a = Convert.ToInt32(Oldal1.Text);
-            int b = Convert.ToInt32(Oldal2.Text);
-            int c = Convert.ToInt32(Oldal3.Text);
+            // Non-numeric or empty text is reported instead of checked.
+            if (!int.TryParse(Oldal1.Text, out int a) || !int.TryParse(Oldal2.Text, out int b) || !int.TryParse(Oldal3.Text, out int c))
+            {
+                Eredmeny.Text = "Az oldalak hossza egész szám legyen!";
+                return;
+            }
 
             // Strict > rejects flat cases like 1, 2, 3; zero or negative sides always fail.
             if (a + b > c && a + c > b && b + c > a)

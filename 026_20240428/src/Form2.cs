@@ -16,7 +16,7 @@ namespace _2024._04._28
 
             List<string> szavazatok = new List<string>();
 
-            StreamReader sr = new StreamReader("szavazatok.txt");
+            using StreamReader sr = new StreamReader("szavazatok.txt");
             string sor = sr.ReadLine();
 
             double allSum = 0;

@@ -60,7 +60,10 @@ namespace _2024._09._13
             // Of the five records, this leaves (44,11), (7,12) and (9,11). Skip and Take only run
             // when the query is enumerated.
             var lekerdezesHozzadValasztasSkip = lista.Skip(2).Take(3);
-            Console.WriteLine(lekerdezesHozzadValasztasSkip);
+            foreach (var elem in lekerdezesHozzadValasztasSkip)
+            {
+                Console.WriteLine($"({elem.X},{elem.Y})");
+            }
         }
     }
 }

@@ -43,7 +43,7 @@ namespace orai0904
         {
             adatok = new List<Orszag>();
             // The file path is relative to the working directory.
-            StreamReader sr = new StreamReader("adatok-utf8.txt");
+            using StreamReader sr = new StreamReader("adatok-utf8.txt");
             while (!sr.EndOfStream)
             {
                 // Each line needs at least five fields in the order
@@ -71,7 +71,7 @@ namespace orai0904
         {
             foreach (var adat in adatok)
             {
-                double nepsuruseg = adat.Nepesseg / adat.Terulet;
+                double nepsuruseg = (double)adat.Nepesseg / adat.Terulet;
                 if (adat.Orszagnev == "Kína")
                 {
                     Console.WriteLine($"Kíne népsűrűsége: {nepsuruseg}fő/km^2");

@@ -18,8 +18,7 @@ public class BuildPartsTests
     {
         string output = ConsoleRun.EntryPoint(typeof(_2024._09._13.Program));
 
-        Assert.StartsWith("System.Linq.Enumerable+", output);
-        Assert.Contains("[_2024._09._13.Pelda]", output);
+        Assert.Equal(new[] { "(44,11)", "(7,12)", "(9,11)", "" }, ConsoleRun.Lines(output));
     }
 
     [Fact]

@@ -29,15 +29,57 @@ public class ConsolePartsTests
     }
 
     [Fact]
-    public void Part015_AsksAgainAfterANonNumberThenReportsTheTenMarks()
+    public void Part015_AsksAgainBelowFourThenReportsEachMarkRowAndColumnOfItsBoard()
     {
-        string output = ConsoleRun.EntryPoint(typeof(_2024._01._22.Helsinki), "abc\n4\n");
+        // The marks are random, so a few boards are checked against the marks the report lists.
+        for (int run = 0; run < 3; run++)
+        {
+            string output = ConsoleRun.EntryPoint(typeof(_2024._01._22.Helsinki), "abc\n3\n-2\n4\n");
 
-        string[] lines = ConsoleRun.Lines(output);
-        Assert.Equal(new[] { "Add meg a pálya méretét", "A megadott érték nem szám!", "Add meg a pálya méretét" }, lines[..3]);
-        Assert.Equal(10, lines.Count(l => l == "Ez az eredeti bingópozíciók közt van? igen."));
-        Assert.Contains("4 sorban 10, tehát van hely malomra.", lines);
-        Assert.Equal("4 oszlopban 10, tehát van hely malomra.", lines[^2]);
+            string[] lines = ConsoleRun.Lines(output);
+            Assert.Equal(new[]
+            {
+                "Add meg a pálya méretét", "A megadott érték nem szám!", "Add meg a pálya méretét",
+                "A pálya legalább 4x4-es legyen!", "Add meg a pálya méretét",
+                "A pálya legalább 4x4-es legyen!", "Add meg a pálya méretét",
+            }, lines[..7]);
+            var marks = lines.Where(l => l.Length == 5 && l[1] == ' ' && l[3] == '.').Select(l => (Row: l[0] - '1', Column: l[2] - '1')).ToList();
+            Assert.Equal(10, marks.Distinct().Count());
+            Assert.Equal(Part015Report(marks), lines[7..^1]);
+        }
+    }
+
+    /// <summary>What the report of a 4x4 board with these marks, in row order, reads.</summary>
+    private static List<string> Part015Report(List<(int Row, int Column)> marks)
+    {
+        bool Marked(int row, int column) => marks.Contains((row, column));
+        int EmptyAfter(int row, int column, int down, int right)
+        {
+            int empty = 0;
+            while (row + down * (empty + 1) < 4 && column + right * (empty + 1) < 4 && !Marked(row + down * (empty + 1), column + right * (empty + 1)))
+            {
+                empty++;
+            }
+            return empty;
+        }
+        var report = new List<string>();
+        foreach (var (row, column) in marks)
+        {
+            int inRow = EmptyAfter(row, column, 0, 1);
+            int inColumn = EmptyAfter(row, column, 1, 0);
+            report.AddRange(new[]
+            {
+                $"{row + 1} {column + 1}. ", $"A sorban {inRow} üres hely van utána, ", $"az oszlopban {inColumn} üres hely van. ",
+                "Ez az eredeti bingópozíciók közt van? igen.",
+                inRow != 0 || inColumn != 0 ? "A legnagyobb üres négyzet ezen a ponton: 4x4." : "Az összondalt négyzetérték ezen a ponton: 8.", "",
+            });
+        }
+        foreach (var (name, count) in new[] { ("sorban", (Func<int, int>)(i => marks.Count(m => m.Row == i))), ("oszlopban", i => marks.Count(m => m.Column == i)) })
+        {
+            report.AddRange(Enumerable.Range(0, 4).Where(i => count(i) > 0)
+                .Select(i => $"{i + 1} {name} {count(i)}, tehát {(count(i) > 2 ? "van" : "nincs")} hely malomra."));
+        }
+        return report;
     }
 
     [Fact]
@@ -117,11 +159,11 @@ public class ConsolePartsTests
             orszag.feladat6();
             orszag.feladat7();
         }, "", ("adatok-utf8.txt",
-            "Kína;1000;500000;Peking;10\nIndia;500;400000;Újdelhi;200\nChile;100;30000;Santiago;12\nPeru;50;20000;Lima;5\nMálta;10;1000;Valletta;0\n"));
+            "Kína;1000;500500;Peking;10\nIndia;500;400000;Újdelhi;200\nChile;100;30000;Santiago;12\nPeru;50;20000;Lima;5\nMálta;10;1000;Valletta;0\n"));
 
         Assert.Equal(new[]
         {
-            "A beolvasott országok száma: 5", "Kíne népsűrűsége: 500fő/km^2", "Kína lakosság 100000 fővel volt több",
+            "A beolvasott országok száma: 5", $"Kíne népsűrűsége: {500.5}fő/km^2", "Kína lakosság 100500 fővel volt több",
             "A harmadik legnépesebb ország: Chile, a lakosság 30000 fő",
             "A következő országok lakosságának  több mint 30%-a a fővárosban lakik:",
             "\tIndia - (Újdelhi)", "\tChile - (Santiago)", "",

@@ -7,18 +7,24 @@ namespace WinForms.Tests;
 public class FormTests
 {
     [Theory]
-    [InlineData("MaleRadioButton", "A BMI értéked: 25")]
-    [InlineData("FemaleRadioButton", "A BMI értéked: ")]
-    public void Part008_Ferfi81KgAnd180CmHasBmi25AndNoOtherChoiceIsCalculated(string gender, string expected)
+    [InlineData("MaleRadioButton", "81", "A BMI értéked: 25", "Állapotod: túlsúlyos")]
+    [InlineData("FemaleRadioButton", "81", "A BMI értéked: 25", "Állapotod: túlsúlyos")]
+    [InlineData(null, "81", "A BMI értéked: ", "Állapotod: ")]
+    [InlineData("FemaleRadioButton", "", "A BMI értéked: a súly és a magasság szám legyen!", "Állapotod: ")]
+    public void Part008_EitherGenderGetsItsBmiAndConditionOnceChosenAndTyped(string gender, string weight, string bmi, string condition)
     {
         using var form = new _2024._03._27.Form1();
-        Forms.Get<RadioButton>(form, gender).Checked = true;
-        Forms.Get<TextBox>(form, "WeightTextBox").Text = "81";
+        if (gender != null)
+        {
+            Forms.Get<RadioButton>(form, gender).Checked = true;
+        }
+        Forms.Get<TextBox>(form, "WeightTextBox").Text = weight;
         Forms.Get<TextBox>(form, "HeightTextBox").Text = "180";
 
         Forms.Click(form, "CheckButton");
 
-        Assert.Equal(expected, Forms.Get<Label>(form, "BMIValueLabel").Text);
+        Assert.Equal(bmi, Forms.Get<Label>(form, "BMIValueLabel").Text);
+        Assert.Equal(condition, Forms.Get<Label>(form, "ConditionLabel").Text);
     }
 
     [Fact]
@@ -58,6 +64,7 @@ public class FormTests
     [Theory]
     [InlineData("3", "4", "5", "A háromszög szerkezthető!")]
     [InlineData("1", "2", "3", "A háromszög nem szerkezthető!")]
+    [InlineData("3", "", "5", "Az oldalak hossza egész szám legyen!")]
     public void Part022_SaysWhetherTheTriangleCanBeBuilt(string a, string b, string c, string expected)
     {
         using var form = new _2024._03._04.Form1();
