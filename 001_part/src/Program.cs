@@ -51,8 +51,7 @@ class Dolgozok
     public string Bekeres()
     {
         Console.WriteLine("Adja meg a keresendo reszleget: ");
-        string a = Console.ReadLine();
-        return a;
+        return Console.ReadLine();
     }
     public void Feladat6()
     {

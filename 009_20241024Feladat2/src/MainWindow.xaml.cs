@@ -19,7 +19,7 @@ namespace _2024._10._24_Feladat2
 
         private void Elozo_Click(object sender, RoutedEventArgs e)
         {
-            if(Kepek.Source as BitmapImage is BitmapImage img)
+            if(Kepek.Source is BitmapImage img)
             {
                 string filename = Path.GetFileName(img.UriSource.OriginalString);
 
@@ -39,7 +39,7 @@ namespace _2024._10._24_Feladat2
 
         private void Kovetkezo_Click(object sender, RoutedEventArgs e)
         {
-            if (Kepek.Source as BitmapImage is BitmapImage img)
+            if (Kepek.Source is BitmapImage img)
             {
                 string filename = Path.GetFileName(img.UriSource.OriginalString);
 

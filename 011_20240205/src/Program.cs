@@ -1,5 +1,3 @@
-using System.Runtime.Intrinsics.Arm;
-
 namespace _2024._02._05
 {
     public class NapiMunka

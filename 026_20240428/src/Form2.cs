@@ -68,7 +68,7 @@ namespace _2024._04._28
             AllRepresentativeTextBox.Text = szavazatok.Count.ToString();
             AllVotedPeopleTextBox.Text = allSum.ToString();
             // Example: 600 votes with 12345 eligible gives 4.86.
-            RatioTextBox.Text = Math.Round( ((double)allSum / (Convert.ToDouble(AllCitizenTextBox.Text)))*100 , 2 ).ToString();
+            RatioTextBox.Text = Math.Round( (allSum / (Convert.ToDouble(AllCitizenTextBox.Text)))*100 , 2 ).ToString();
 
             // Shares are of all votes cast; 150 of 600 shows 25.
             listBox1.Items.Add($"Húsevők Pártja                                   {Math.Round( hepSum/allSum * 100, 2 )} %");
