@@ -22,11 +22,11 @@ class Dolgozok
     /// </summary>
     public void Feladat3()
     {
-        foreach (var feladat in File.ReadAllLines("rövid előadás - szotar - dolgozok_adatai.txt"))
+        foreach (var sor in File.ReadAllLines("rövid előadás - szotar - dolgozok_adatai.txt"))
         {
             // Split() with no arguments splits on whitespace, so a field must not contain spaces,
             // and a line with fewer than five fields throws.
-            var v = feladat.Split();
+            var v = sor.Split();
             Nev = v[0];
             Nem = v[1];
             Reszleg = v[2];
@@ -36,9 +36,9 @@ class Dolgozok
     }
     public void Feladat4()
     {
-        foreach (var feladat in File.ReadAllLines("rövid előadás - szotar - dolgozok_adatai.txt"))
+        foreach (var sor in File.ReadAllLines("rövid előadás - szotar - dolgozok_adatai.txt"))
         {
-            var v = feladat.Split();
+            var v = sor.Split();
             Nev = v[0];
             // The comparison is exact and case-sensitive, so only the department code "ig"
             // matches.

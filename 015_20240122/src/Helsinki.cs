@@ -38,9 +38,9 @@ namespace _2024._01._22
             int malomSzamFo = 0;
             int malomSzamMel = 0;
 
-            int szoveg;
+            int uresHely;
             int sorUres;
-            string szoveg2;
+            string szoveg;
             int bingoOsszeg = 0;
 
             // Each slot is redrawn until it differs from every earlier mark; the board has at least
@@ -131,44 +131,44 @@ namespace _2024._01._22
                         // The scan starts right after the current cell and counts the empty cells
                         // up to the next mark or the end of the row. For example, with p=8, the
                         // current cell at index 2 and the next mark at index 5, 2 empty cells follow.
-                        szoveg = 0;
-                        while (j + 1 + szoveg < p && bingo[i, j + 1 + szoveg] != true)
+                        uresHely = 0;
+                        while (j + 1 + uresHely < p && bingo[i, j + 1 + uresHely] != true)
                         {
-                            szoveg++;
+                            uresHely++;
                         }
-                        sorUres = szoveg;
+                        sorUres = uresHely;
 
-                        if (szoveg < 0)
+                        if (uresHely < 0)
                         {
-                            szoveg2 = "nincs";
+                            szoveg = "nincs";
                         }
                         else
                         {
-                            szoveg2 = szoveg.ToString();
+                            szoveg = uresHely.ToString();
                         }
 
-                        bingo2.Add("A sorban " + szoveg2 + " üres hely van utána, ");
+                        bingo2.Add("A sorban " + szoveg + " üres hely van utána, ");
 
 
 
                         // The same scan runs down column j from the current cell. The result is
-                        // stored in szoveg, which the square check below reuses with sorUres.
-                        szoveg = 0;
-                        while (i + 1 + szoveg < p && bingo[i + 1 + szoveg, j] != true)
+                        // stored in uresHely, which the square check below reuses with sorUres.
+                        uresHely = 0;
+                        while (i + 1 + uresHely < p && bingo[i + 1 + uresHely, j] != true)
                         {
-                            szoveg++;
+                            uresHely++;
                         }
 
-                        if (szoveg < 0)
+                        if (uresHely < 0)
                         {
-                            szoveg2 = "nincs";
+                            szoveg = "nincs";
                         }
                         else
                         {
-                            szoveg2 = szoveg.ToString();
+                            szoveg = uresHely.ToString();
                         }
 
-                        bingo2.Add($"az oszlopban {szoveg2} üres hely van. ");
+                        bingo2.Add($"az oszlopban {szoveg} üres hely van. ");
 
 
                         // Every cell reached here is one of the marks, so this search always ends
@@ -177,33 +177,33 @@ namespace _2024._01._22
                         {
                             if (i == coordinates[k].x && j == coordinates[k].y)
                             {
-                                szoveg2 = "igen.";
+                                szoveg = "igen.";
                                 break;
                             }
                             else
                             {
-                                szoveg2 = "nem.";
+                                szoveg = "nem.";
                             }
                         }
 
-                        bingo2.Add("Ez az eredeti bingópozíciók közt van? " + szoveg2);
+                        bingo2.Add("Ez az eredeti bingópozíciók közt van? " + szoveg);
 
 
 
-                        // szoveg and sorUres are the empty cells after the current one in its column
+                        // uresHely and sorUres are the empty cells after the current one in its column
                         // and in its row.
-                        if ((szoveg != 0) || (sorUres != 0))
+                        if ((uresHely != 0) || (sorUres != 0))
                         {
                             bingo2.Add("A legnagyobb üres négyzet ezen a ponton: " + (p < 5 ? p : 5) + "x" + (p < 5 ? p : 5) + ".");
                         }
                         else
                         {
-                            bingo2.Add("Az összondalt négyzetérték ezen a ponton: " + ((4 - szoveg) + (4 - sorUres)) + ".");
+                            bingo2.Add("Az összondalt négyzetérték ezen a ponton: " + ((4 - uresHely) + (4 - sorUres)) + ".");
                         }
 
                         // The total always adds the same expression as the else branch, whichever
                         // message was printed.
-                        bingoOsszeg += ((4 - szoveg) + (4 - sorUres));
+                        bingoOsszeg += ((4 - uresHely) + (4 - sorUres));
 
                         for (int l = 0; l < bingo2.Count; l++)
                         {

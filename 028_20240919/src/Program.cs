@@ -46,8 +46,8 @@ internal class Program
 			while (!sr.EndOfStream)
 			{
 				sor = sr.ReadLine().Split(";");
-				Termekek alkalmazottak = new(sor);
-				term.Add(alkalmazottak);
+				Termekek termek = new(sor);
+				term.Add(termek);
 			}
 		}
 		var nevek = term.Select(i => i.Nev);

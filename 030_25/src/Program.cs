@@ -12,19 +12,19 @@ while(!sr.EndOfStream)
     var k = new Konyvek(sor[0], sor[1], int.Parse(sor[2]));
     konyvek.Add(k);
 }
-var konyv1 = konyvek.Select(i =>i.Cim);
-foreach (var item in konyv1)
+var cimek = konyvek.Select(i =>i.Cim);
+foreach (var item in cimek)
 {
     Console.WriteLine(item);
 }
 
-var konyv2 = konyvek.Where(i => i.Ar > 2000).Count();
-Console.WriteLine($"Ennyi 2000 Ft feletti könyv van: {konyv2}");
+var dragaDb = konyvek.Where(i => i.Ar > 2000).Count();
+Console.WriteLine($"Ennyi 2000 Ft feletti könyv van: {dragaDb}");
 
 // OrderByDescending is stable, so equal prices keep file order; fewer than five books prints them
 // all.
-var konyv3 = konyvek.OrderByDescending(i => i.Ar).Take(5);
-foreach (var item in konyv3)
+var legdragabbak = konyvek.OrderByDescending(i => i.Ar).Take(5);
+foreach (var item in legdragabbak)
 {
     Console.WriteLine($"Cím: {item.Cim}, szerző: {item.Szerzo}, ár: {item.Ar} Ft");
 }
